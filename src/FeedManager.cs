@@ -1,0 +1,6 @@
+namespace Empyrion_Launcher
+{
+    class FeedManager
+    {
+    }
+}
