@@ -8,12 +8,11 @@ namespace Empyrion_Launcher.Tests
 {
     public class MoveTests
     {
-        static string Make(string root, string relative, string text)
+        static void Make(string root, string relative, string text)
         {
             string file = Path.Combine(root, relative);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllText(file, text);
-            return file;
         }
 
         [Fact]
