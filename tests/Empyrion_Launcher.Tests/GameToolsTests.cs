@@ -24,6 +24,22 @@ namespace Empyrion_Launcher.Tests
         }
 
         [Fact]
+        public void InstallEmpyrionHandsSteamItsAddressOnlyWhenConfirmed()
+        {
+            using (Main form = OpenOnStandIn())
+            {
+                LinkSteam("steam://install/383120");
+                Assert.Contains(": Empyrion has NOT Been Installed!", Answer(DialogResult.No, () => Click(form, "installEmpyrionToolStripMenuItem1")));
+                Answer(DialogResult.Yes, () => Click(form, "installEmpyrionToolStripMenuItem1"));
+            }
+            for (int tries = 0; tries < 100 && !File.Exists("steam.txt"); tries++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            Assert.Equal(new[] { "steam://install/383120" }, File.ReadAllLines("steam.txt"));
+        }
+
+        [Fact]
         public void ClearCacheDeletesThePlayfieldsOfTheSyvaDorCacheOnlyWhenConfirmed()
         {
             using (Main form = OpenOnStandIn())
