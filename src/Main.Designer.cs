@@ -769,6 +769,7 @@ namespace Empyrion_Launcher
             this.RSSBrowser.ScriptErrorsSuppressed = true;
             this.RSSBrowser.Size = new System.Drawing.Size(1304, 906);
             this.RSSBrowser.TabIndex = 0;
+            this.RSSBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.RSSBrowser_Navigating);
             // 
             // btnBack
             // 

@@ -266,6 +266,7 @@ namespace Empyrion_Launcher
             if (!m_bFromRSSButton)
             {
                 e.Cancel = true;
+                m_bFromRSSButton = true;
                 RSSBrowser.Navigate(e.Url);
             }
             else

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;
 using Xunit;
@@ -33,6 +34,22 @@ namespace Empyrion_Launcher.Tests
             {
                 Click(form, "communityRulesToolStripMenuItem1");
                 Assert.Equal(new Uri("https://discord.com/channels/196719756777226240/489547908404740116"), Get<WebView2>(form, "webView23").Source);
+            }
+        }
+
+        [Fact]
+        public void RssReaderReissuesAClickedLinkOnceAndLetsItThrough()
+        {
+            using (Main form = OpenOnStandIn())
+            {
+                var reader = Get<WebBrowser>(form, "RSSBrowser");
+                var link = new Uri("https://empyriononline.com/threads/patch-notes.1/");
+                foreach (bool reissued in new[] { false, true, false })
+                {
+                    var navigating = new WebBrowserNavigatingEventArgs(link, "");
+                    typeof(WebBrowser).GetMethod("OnNavigating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reader, new object[] { navigating });
+                    Assert.Equal(!reissued, navigating.Cancel);
+                }
             }
         }
 
