@@ -76,7 +76,7 @@ namespace Empyrion_Launcher
             }
             catch (Exception e)
             {
-                MessageBox.Show("The Saves Directory Creation process failed: {0}", e.Message);
+                MessageBox.Show(string.Format("The Saves Directory Creation process failed: {0}", e.Message));
             }
 
             try
@@ -91,7 +91,7 @@ namespace Empyrion_Launcher
             }
             catch (Exception e)
             {
-                MessageBox.Show("The Blueprints Directory Creation process failed: {0}", e.Message);
+                MessageBox.Show(string.Format("The Blueprints Directory Creation process failed: {0}", e.Message));
             }
 
             try
@@ -109,7 +109,7 @@ namespace Empyrion_Launcher
             }
             catch (Exception e)
             {
-                MessageBox.Show("The Mods Directory Creation process failed: {0}", e.Message);
+                MessageBox.Show(string.Format("The Mods Directory Creation process failed: {0}", e.Message));
             }
         }
 

@@ -21,8 +21,8 @@ namespace Empyrion_Launcher
             {
                 // Checks the native key first, then the Wow6432Node key, where 32-bit registry
                 // entries live on 64-bit Windows.
-                var key = Registry.LocalMachine.OpenSubKey("Software\\Valve\\Steam")
-                          ?? Registry.LocalMachine.OpenSubKey("Software\\Wow6432Node\\Valve\\Steam");
+                using var key = Registry.LocalMachine.OpenSubKey("Software\\Valve\\Steam")
+                                ?? Registry.LocalMachine.OpenSubKey("Software\\Wow6432Node\\Valve\\Steam");
                 steam = key.GetValue("InstallPath").ToString();
                 File.AppendAllText("log.txt", "VALVITRA Launcher...  Steam Registry Location Output: " + steam + "\r\n");
             }
