@@ -58,7 +58,6 @@ namespace Empyrion_Launcher
             {
 
             }
-            string currentDirectory = Directory.GetCurrentDirectory();
         }
 
         void CreateBackupDirectories()
@@ -71,7 +70,7 @@ namespace Empyrion_Launcher
                 }
                 else
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(path);
+                    Directory.CreateDirectory(path);
                 }
             }
             catch (Exception e)
@@ -86,7 +85,7 @@ namespace Empyrion_Launcher
                 }
                 else
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(path2);
+                    Directory.CreateDirectory(path2);
                 }
             }
             catch (Exception e)
@@ -101,7 +100,7 @@ namespace Empyrion_Launcher
                 }
                 else
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(path3);
+                    Directory.CreateDirectory(path3);
 
                     MessageBox.Show("Backup Directories were successfully created @ C:\\EmpyrionLauncher\\ for Mods, Saves, and Blueprints.");
                 }
